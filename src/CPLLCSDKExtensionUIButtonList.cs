@@ -1,0 +1,6 @@
+namespace SOLNOTEC.SDK.Extension
+{
+    public class CPLLCSDKExtensionUIButtonList
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace SOLNOTEC.SDK.Messages
+{
+    public class SOLNOTECListButtonsDevice
+    {
+        public string coverType;
+    }
+}
